@@ -1,0 +1,56 @@
+using System;
+using System.IO;
+using System.Net;
+using UnityEngine;
+
+[Serializable]
+public class CheckInternet : MonoBehaviour
+{
+    public TextMesh internetText;
+
+    public CheckInternet()
+    {
+    }
+
+    new public void Awake()
+    {
+        CheckForInternetConnection();
+
+    }
+    new public Boolean CheckForInternetConnection()
+        
+    {
+        WebClient client = null;
+        Stream stream = null;
+        try
+        {
+            client = new WebClient();
+            // OpenRead blocks until the server answers or fails, so Awake stalls the frame. Any
+            // exception, including timeout or DNS failure, is reported as "false".
+            stream = client.OpenRead("http://www.google.com");
+            internetText.text = "true";
+            return true;
+        }
+        catch (Exception)
+        {
+            internetText.text = "false";
+            return false;
+        }
+        finally
+        {
+            // Disposal runs on both the success and failure paths; either object may still be null
+            // if construction or OpenRead threw.
+            if (client != null)
+             client.Dispose();
+            if (stream != null) 
+             stream.Dispose();
+        }
+    }
+
+    new public void Update()
+    {
+    }
+    new public void Main()
+    {
+        }
+}
