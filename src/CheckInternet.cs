@@ -12,12 +12,12 @@ public class CheckInternet : MonoBehaviour
     {
     }
 
-    new public void Awake()
+    public void Awake()
     {
         CheckForInternetConnection();
 
     }
-    new public Boolean CheckForInternetConnection()
+    public Boolean CheckForInternetConnection()
         
     {
         WebClient client = null;
@@ -47,10 +47,10 @@ public class CheckInternet : MonoBehaviour
         }
     }
 
-    new public void Update()
+    public void Update()
     {
     }
-    new public void Main()
+    public void Main()
     {
         }
 }

@@ -10,7 +10,7 @@ public class MoveY : MonoBehaviour
     {
     }
 
-    new public void Update()
+    public void Update()
     {
         // Scaling by deltaTime keeps the rise frame-rate independent, e.g. speed 1 at 0.02 s per
         // frame adds 1.8 units.
@@ -20,7 +20,7 @@ public class MoveY : MonoBehaviour
         transform.position = v;
     }
 
-    new public void Main()
+    public void Main()
     {
     }
 }
