@@ -17,7 +17,7 @@ public class CheckInternet : MonoBehaviour
         CheckForInternetConnection();
 
     }
-    public Boolean CheckForInternetConnection()
+    public bool CheckForInternetConnection()
         
     {
         WebClient client = null;
