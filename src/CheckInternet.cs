@@ -18,7 +18,6 @@ public class CheckInternet : MonoBehaviour
 
     }
     public bool CheckForInternetConnection()
-        
     {
         WebClient client = null;
         Stream stream = null;
@@ -52,5 +51,5 @@ public class CheckInternet : MonoBehaviour
     }
     public void Main()
     {
-        }
+    }
 }
